@@ -159,4 +159,69 @@ namespace WebService_VIS_ITINERANTE.RegCliente {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         Proceso[] Registrar_ClienteInteresado(string sNombre, string sAPaterno, string sAMaterno, string sTipoPersona, string sPais, string sDepartamento, string sProvincia, string sDistrito, string sTelefono1, string sTelefono2, string sObservacion, string sFechaCreacion, string sEmail, string sEquipo, string sTipoDoc);
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class Articulo {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class Precio {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class Stock {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class SesionUsuario {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class SesionEmpresa {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class Proceso {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class SocioNegocio {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class DevolverPrecioSap {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class Table {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class Table_3 {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class DocumentoVenta {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class DocumentoVentaD {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://EvveDor.net/")]
+    public partial class Alerta {
+    }
 }
