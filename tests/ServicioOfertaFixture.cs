@@ -5,7 +5,8 @@ using WebService_VIS_ITINERANTE.RegCliente;
 // Starts the stand-in of stubs/ServicioOferta and creates the contract as the example does.
 public class ServicioOfertaFixture : IDisposable
 {
-    const string Direccion = "http://127.0.0.1:5081/ServicioOferta.asmx";
+    const string Servidor = "http://127.0.0.1:5081";
+    const string Direccion = Servidor + "/ServicioOferta.asmx";
     readonly Process servidor;
 
     public ServicioOfertaSoap Servicio { get; }
@@ -15,7 +16,7 @@ public class ServicioOfertaFixture : IDisposable
         var raiz = AppContext.BaseDirectory;
         while (!Directory.Exists(Path.Combine(raiz, "stubs")))
             raiz = Path.GetDirectoryName(raiz);
-        servidor = Process.Start("dotnet", $"run --project \"{Path.Combine(raiz, "stubs", "ServicioOferta")}\" --urls http://127.0.0.1:5081");
+        servidor = Process.Start("dotnet", $"run --project \"{Path.Combine(raiz, "stubs", "ServicioOferta")}\" --urls {Servidor}");
         using var http = new HttpClient();
         var limite = DateTime.Now.AddMinutes(3);
         while (true)

@@ -30,9 +30,10 @@ public class ServicioOferta : DispatchProxy
             return resultado;
         }
         var dados = argumentos.Where(a => a is not (null or "" or 0 or (short)0 or 0m)).ToArray();
-        var lista = Array.CreateInstance(tipo.GetElementType(), dados.Length);
+        var elemento = tipo.GetElementType();
+        var lista = Array.CreateInstance(elemento, dados.Length);
         for (var i = 0; i < dados.Length; i++)
-            lista.SetValue(Activator.CreateInstance(tipo.GetElementType()), i);
+            lista.SetValue(Activator.CreateInstance(elemento), i);
         return lista;
     }
 }
